@@ -4,6 +4,7 @@ using UnityEngine;
 [Serializable]
 public partial class CollisionColor : MonoBehaviour
 {
+	public Color theColor, theOtherColor;
 	public virtual void Start()
 	{
 		theColor.r = 0;

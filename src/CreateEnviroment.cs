@@ -4,6 +4,7 @@ using UnityEngine;
 [Serializable]
 public partial class CreateEnviroment : MonoBehaviour
 {
+	public GameObject cube1, cube2;
 	public virtual void Start()
 	{
 		var floorPlane = GameObject.CreatePrimitive(PrimitiveType.Plane);
